@@ -9,7 +9,7 @@ class Program
         var grid = new DataGridView { ColumnCount = 2, AllowUserToAddRows = false };
         string line;
         while ((line = Console.ReadLine()) != null)
-            grid.Rows.Add(line.Split(','));
+            grid.Rows.Add(line.Split(new[] { ',' }, 2));
         foreach (var order in new[] { SortOrder.Ascending, SortOrder.Descending })
         {
             grid.Sort(new CustomComparer(order));
