@@ -16,7 +16,7 @@ class Program
             Console.WriteLine(order);
             foreach (DataGridViewRow row in grid.Rows)
                 Console.WriteLine(row.Cells[0].Value + ", " + row.Cells[1].Value
-                    + (Validation.IsNumeric(row.Cells[1].Value) ? "" : " (not a number)"));
+                    + (Validation.IsNumeric(row.Cells[1].FormattedValue) ? "" : " (not a number)"));
         }
     }
 }
