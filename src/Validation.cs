@@ -14,7 +14,7 @@ namespace NorleNix
 
         public static bool IsNumeric(object oTarget)
         {
-            return IsNumeric(oTarget.ToString());
+            return IsNumeric(oTarget?.ToString());
         }
     }
 }

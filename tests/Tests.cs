@@ -55,5 +55,6 @@ public class Tests
     {
         Assert.False(Validation.IsNumeric(""));
         Assert.False(Validation.IsNumeric((string)null));
+        Assert.False(Validation.IsNumeric((object)null));
     }
 }
