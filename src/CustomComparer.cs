@@ -27,7 +27,7 @@ namespace NorleNix
         /// </summary>
         public int Compare(Object x, Object y)
         {
-            int kq = 0;
+            int result = 0;
             DataGridViewRow r1 = (DataGridViewRow)x;
             DataGridViewRow r2 = (DataGridViewRow)y;
             // The first cell that differs decides the order; rows must have at least as many cells
@@ -35,13 +35,13 @@ namespace NorleNix
             for(int i = 0; i < r1.Cells.Count; i++)
             {
 
-                kq = comparer.Compare(r1.Cells[i].Value, r2.Cells[i].Value);
-                if (kq != 0)
+                result = comparer.Compare(r1.Cells[i].Value, r2.Cells[i].Value);
+                if (result != 0)
                     break;
 
             }
             // Rows whose cells are all equal return 0 in either direction.
-            return kq * sortOrder;
+            return result * sortOrder;
 
 
         }
